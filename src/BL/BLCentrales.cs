@@ -47,10 +47,8 @@ namespace BL
             decimal precioventa, decimal preciocosto, int productoId, int monedaId, int usuarioID, int minutos,
            string anexoregistro, decimal descuento, int tipo, int troncalid)
         {
-            bool ok;
-            ok = objCentral.saveLlamada(anexo, discado, fecha, hora, tiempo, codigo, precioventa, preciocosto, 
+            return objCentral.saveLlamada(anexo, discado, fecha, hora, tiempo, codigo, precioventa, preciocosto, 
                 productoId, monedaId, usuarioID, minutos, anexoregistro, descuento, tipo,troncalid);
-            return ok;
         }
 
         public DataTable centrales(bool onlyLine)

@@ -21,13 +21,9 @@ namespace BL
                                    string rutaArchivoRegistro,
                                    int tiempoMinimo)
         {
-            bool ok = false;
-
-            ok = objConfiguracion.setConfiguracion(
+            return objConfiguracion.setConfiguracion(
                 puertoCOM, velocidadPuerto, bitsDatos, paridad, controlFlujoSoftware,
                 rutaArchivoRegistro, tiempoMinimo);
-
-            return ok;
         }
 
         public DataTable getConfiguracion()
