@@ -1,5 +1,4 @@
 using System.Data;
-using BL;
 using System.IO.Ports;
 
 namespace BL
